@@ -10,6 +10,7 @@ public class NotEnough : MonoBehaviour
         // set the final pos
         Vector3 temp = transform.position;
         temp.y -= 100f;
+        finalPos = new GameObject().transform;
         finalPos.transform.position = temp;
     }
 
