@@ -15,7 +15,7 @@ public class RotateShiningBgd : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // Turns angleShift degrees every frame, so spin speed depends on frame rate.
-        rectTransform.Rotate(new Vector3(0, 0, angleShift));
+        // Turns angleShift degrees a second, whatever the frame rate.
+        rectTransform.Rotate(new Vector3(0, 0, angleShift * Time.deltaTime));
     }
 }
