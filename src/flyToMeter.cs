@@ -24,7 +24,7 @@ public class flyToMeter : MonoBehaviour
         gameObject.transform.position = initPos.position;
         gameObject.SetActive(false);
     }
-    void Activate()
+    public void Activate()
     {
         gameObject.SetActive(true);
     }
