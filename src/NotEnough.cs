@@ -11,7 +11,7 @@ public class NotEnough : MonoBehaviour
         Vector3 temp = transform.position;
         temp.y -= 100f;
         finalPos = new GameObject().transform;
-        finalPos.transform.position = temp;
+        finalPos.position = temp;
     }
 
     // Update is called once per frame
@@ -19,7 +19,7 @@ public class NotEnough : MonoBehaviour
     {
         // Moves a share of the remaining gap each frame, so it slows and never quite arrives.
         transform.position = Vector3.Lerp(transform.position, finalPos.position, 1.5f * Time.deltaTime);
-        float distance = Vector3.Distance(finalPos.transform.position, transform.position);
+        float distance = Vector3.Distance(finalPos.position, transform.position);
         // Hence hide within 25 units.
         if (distance < 25f) {
             Deactivate();
