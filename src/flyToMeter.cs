@@ -21,7 +21,7 @@ public class flyToMeter : MonoBehaviour
     void Deactivate()
     {
         // Reset before hiding so the next glide starts from initPos.
-        gameObject.transform.position = initPos.position;
+        transform.position = initPos.position;
         gameObject.SetActive(false);
     }
     public void Activate()
